@@ -8,8 +8,7 @@ namespace Ixtelin.Synapse3.ElsaModel
     {
         private uint globalState;
         /// <summary>
-        /// Raised names must match the property names exactly. Note GlobalQuickEffects raises the
-        /// plural name while its field is singular.
+        /// Raised names must match the property names exactly.
         /// </summary>
         public uint GlobalState
         {
@@ -25,17 +24,17 @@ namespace Ixtelin.Synapse3.ElsaModel
             }
         }
 
-        private LightingEffects globalQuickEffect;
+        private LightingEffects globalQuickEffects;
         public LightingEffects GlobalQuickEffects
         {
             get
             {
-                return globalQuickEffect;
+                return globalQuickEffects;
             }
 
             set
             {
-                globalQuickEffect = value;
+                globalQuickEffects = value;
                 OnPropertyChanged("GlobalQuickEffects");
             }
         }
